@@ -35,7 +35,6 @@ namespace Taschenrechner.My
     {
         public MyApplication() : base(AuthenticationMode.Windows)
         {
-            this.IsSingleInstance = false;
             this.EnableVisualStyles = true;
             this.ShutdownStyle = ShutdownMode.AfterAllFormsClose;
         }
