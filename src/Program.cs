@@ -15,8 +15,22 @@ namespace Taschenrechner
                 string methode = "";
                 Console.Write("Bitte erste Zahl eingeben: ");
                 // Double.Parse uses the current culture, so under a German culture "2,5" reads as
-                // two and a half. Input that is not a number throws and ends the program.
-                zahl1 = Double.Parse(Console.ReadLine());
+                // two and a half. Input that is not a number is refused and the question repeats.
+                while (true)
+                {
+                    try
+                    {
+                        zahl1 = Double.Parse(Console.ReadLine());
+                        break;
+                    }
+                    catch (FormatException)
+                    {
+                        Console.WriteLine("");
+                        Console.WriteLine("Fehler, bitte geben Sie nur Zahlen ein!");
+                        Console.WriteLine("");
+                        Console.Write("Bitte erste Zahl eingeben: ");
+                    }
+                }
                 Console.WriteLine("");
                 // The loop starts with an empty string, so it always asks at least once. It
                 // accepts only these exact strings, so surrounding spaces are rejected.
@@ -27,7 +41,21 @@ namespace Taschenrechner
                 }
                 Console.WriteLine("");
                 Console.Write("Bitte geben Sie die zweite Zahl ein: ");
-                zahl2 = Double.Parse(Console.ReadLine());
+                while (true)
+                {
+                    try
+                    {
+                        zahl2 = Double.Parse(Console.ReadLine());
+                        break;
+                    }
+                    catch (FormatException)
+                    {
+                        Console.WriteLine("");
+                        Console.WriteLine("Fehler, bitte geben Sie nur Zahlen ein!");
+                        Console.WriteLine("");
+                        Console.Write("Bitte geben Sie die zweite Zahl ein: ");
+                    }
+                }
                 Console.WriteLine("");
 
                 // Only division needs this guard. A double divided by zero gives infinity or NaN

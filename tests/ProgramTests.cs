@@ -56,13 +56,15 @@ namespace Taschenrechner.Tests
         [Fact]
         public void AsksAgainForWrongInputAndRefusesDivisionByZero()
         {
-            string output = Run("1", "%", " /", "/", "0", "j", "Y", "n", "");
+            string output = Run("abc", "", "1", "%", " /", "/", "x", "0", "j", "Y", "n", "");
 
+            Assert.Equal(3, Count(output, "Fehler, bitte geben Sie nur Zahlen ein!"));
+            Assert.Equal(2, Count(output, "Bitte geben Sie die zweite Zahl ein:"));
             Assert.Equal(3, Count(output, "Bitte geben Sie '+', '-', '*' oder '/' ein:"));
             Assert.Contains("Fehler...eine Division durch 0 ist unmöglich!", output);
             Assert.DoesNotContain("Quotient", output);
             Assert.Equal(2, Count(output, "Fehler, bitte geben Sie nur 'y' oder 'n' ein!"));
-            Assert.Equal(1, Count(output, "Bitte erste Zahl eingeben:"));
+            Assert.Equal(3, Count(output, "Bitte erste Zahl eingeben:"));
             Assert.Contains("Sie haben die Berechnung beendet!", output);
         }
     }
