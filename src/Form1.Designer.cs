@@ -195,12 +195,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.ProVersionToolStripMenuItem_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.ProVersionToolStripMenuItem_Click);
 				if (this._ProVersionToolStripMenuItem != null)
-					this._ProVersionToolStripMenuItem.Click -= value_;
+					this._ProVersionToolStripMenuItem.Click -= handler;
 				this._ProVersionToolStripMenuItem = value;
 				if (this._ProVersionToolStripMenuItem != null)
-					this._ProVersionToolStripMenuItem.Click += value_;
+					this._ProVersionToolStripMenuItem.Click += handler;
 			}
 		}
 
@@ -215,12 +215,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.InformationToolStripMenuItem_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.InformationToolStripMenuItem_Click);
 				if (this._InformationToolStripMenuItem != null)
-					this._InformationToolStripMenuItem.Click -= value_;
+					this._InformationToolStripMenuItem.Click -= handler;
 				this._InformationToolStripMenuItem = value;
 				if (this._InformationToolStripMenuItem != null)
-					this._InformationToolStripMenuItem.Click += value_;
+					this._InformationToolStripMenuItem.Click += handler;
 			}
 		}
 
@@ -265,12 +265,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.Button_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button_Click);
 				if (this._Button1 != null)
-					this._Button1.Click -= value_;
+					this._Button1.Click -= handler;
 				this._Button1 = value;
 				if (this._Button1 != null)
-					this._Button1.Click += value_;
+					this._Button1.Click += handler;
 			}
 		}
 
@@ -285,12 +285,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.Button_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button_Click);
 				if (this._Button2 != null)
-					this._Button2.Click -= value_;
+					this._Button2.Click -= handler;
 				this._Button2 = value;
 				if (this._Button2 != null)
-					this._Button2.Click += value_;
+					this._Button2.Click += handler;
 			}
 		}
 
@@ -305,12 +305,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.Button_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button_Click);
 				if (this._Button3 != null)
-					this._Button3.Click -= value_;
+					this._Button3.Click -= handler;
 				this._Button3 = value;
 				if (this._Button3 != null)
-					this._Button3.Click += value_;
+					this._Button3.Click += handler;
 			}
 		}
 
@@ -325,12 +325,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.Button_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button_Click);
 				if (this._Button4 != null)
-					this._Button4.Click -= value_;
+					this._Button4.Click -= handler;
 				this._Button4 = value;
 				if (this._Button4 != null)
-					this._Button4.Click += value_;
+					this._Button4.Click += handler;
 			}
 		}
 

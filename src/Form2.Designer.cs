@@ -267,12 +267,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.BetaToolStripMenuItem_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.BetaToolStripMenuItem_Click);
 				if (this._BetaToolStripMenuItem != null)
-					this._BetaToolStripMenuItem.Click -= value_;
+					this._BetaToolStripMenuItem.Click -= handler;
 				this._BetaToolStripMenuItem = value;
 				if (this._BetaToolStripMenuItem != null)
-					this._BetaToolStripMenuItem.Click += value_;
+					this._BetaToolStripMenuItem.Click += handler;
 			}
 		}
 
@@ -302,12 +302,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.InformationToolStripMenuItem_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.InformationToolStripMenuItem_Click);
 				if (this._InformationToolStripMenuItem != null)
-					this._InformationToolStripMenuItem.Click -= value_;
+					this._InformationToolStripMenuItem.Click -= handler;
 				this._InformationToolStripMenuItem = value;
 				if (this._InformationToolStripMenuItem != null)
-					this._InformationToolStripMenuItem.Click += value_;
+					this._InformationToolStripMenuItem.Click += handler;
 			}
 		}
 
@@ -382,12 +382,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.Button1_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button1_Click);
 				if (this._Button1 != null)
-					this._Button1.Click -= value_;
+					this._Button1.Click -= handler;
 				this._Button1 = value;
 				if (this._Button1 != null)
-					this._Button1.Click += value_;
+					this._Button1.Click += handler;
 			}
 		}
 

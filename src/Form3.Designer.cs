@@ -129,12 +129,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.BetaToolStripMenuItem_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.BetaToolStripMenuItem_Click);
 				if (this._BetaToolStripMenuItem != null)
-					this._BetaToolStripMenuItem.Click -= value_;
+					this._BetaToolStripMenuItem.Click -= handler;
 				this._BetaToolStripMenuItem = value;
 				if (this._BetaToolStripMenuItem != null)
-					this._BetaToolStripMenuItem.Click += value_;
+					this._BetaToolStripMenuItem.Click += handler;
 			}
 		}
 
@@ -149,12 +149,12 @@ namespace Taschenrechner
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value_ = new global::System.EventHandler(this.ProVersionToolStripMenuItem_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.ProVersionToolStripMenuItem_Click);
 				if (this._ProVersionToolStripMenuItem != null)
-					this._ProVersionToolStripMenuItem.Click -= value_;
+					this._ProVersionToolStripMenuItem.Click -= handler;
 				this._ProVersionToolStripMenuItem = value;
 				if (this._ProVersionToolStripMenuItem != null)
-					this._ProVersionToolStripMenuItem.Click += value_;
+					this._ProVersionToolStripMenuItem.Click += handler;
 			}
 		}
 
